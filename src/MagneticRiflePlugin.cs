@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using System.IO;
 using System.Reflection;
@@ -13,6 +14,8 @@ namespace Meltavan.MagneticRifle
     [BepInPlugin("Meltavan.MagneticRifle", "XComTest", "1.0.0.0")]
     public partial class MagneticRiflePlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once when the class is first used; the folder holding this plugin's DLL, which
         /// is also where the weapon's assets are registered to load from.
