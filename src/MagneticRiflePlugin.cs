@@ -31,10 +31,10 @@ namespace Meltavan.MagneticRifle
 
         private void LoadAssets()
         {
-            //STEP 3: Apply the Harmony patches
+            //Apply the Harmony patches
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Meltavan.MagneticRifle");
 
-            //STEP 4: Set up the path to be neatly loaded in the OL links
+            //Set up the path to be neatly loaded in the OL links
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Meltavan.MagneticRifle", "", "", "xcom", "");
         }
     }
